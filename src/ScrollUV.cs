@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ScrollUV : MonoBehaviour {
+    public ScrollUV() {
+        scrollSpeed_X = 0.5f;
+        scrollSpeed_Y = 0.5f;
+    }
+    /// <summary>
+    /// The offset is elapsed time times speed, so at the 0.5 default the texture moves half a tile
+    /// per second.
+    /// </summary>
+    public virtual void Update() {
+        float num = Time.time * scrollSpeed_X;
+        float num2 = Time.time * scrollSpeed_Y;
+        GetComponent<Renderer>().material.mainTextureOffset = new Vector2(num, num2);
+    }
+    
+    public virtual void Main() {
+    }
+    
+}

@@ -3,6 +3,12 @@ using UnityEngine;
 
 [Serializable]
 public partial class NewShipController : MonoBehaviour {
+    public float maxSpeed;
+    public int sailCount;
+    public float rotateSpeed;
+    public Vector3 rotation;
+    public float currentSpeed;
+    public int paused;
     public NewShipController() {
         maxSpeed = 0.1f;
         sailCount = 4;

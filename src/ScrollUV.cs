@@ -14,9 +14,7 @@ public partial class ScrollUV : MonoBehaviour {
     /// per second.
     /// </summary>
     public virtual void Update() {
-        float num = Time.time * scrollSpeed_X;
-        float num2 = Time.time * scrollSpeed_Y;
-        GetComponent<Renderer>().material.mainTextureOffset = new Vector2(num, num2);
+        GetComponent<Renderer>().material.mainTextureOffset = new Vector2(Time.time * scrollSpeed_X, Time.time * scrollSpeed_Y);
     }
     
     public virtual void Main() {
